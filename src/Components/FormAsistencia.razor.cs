@@ -1,0 +1,91 @@
+using Boda_BlazorWASM_PowerAutomate.Models;
+using Microsoft.AspNetCore.Components;
+using MudBlazor;
+using MudBlazor.Utilities;
+using System.Text.Json;
+using static MudBlazor.CategoryTypes;
+
+namespace Boda_BlazorWASM_PowerAutomate.Components
+{
+    public partial class FormAsistencia
+    {
+        private string[] errors = { };
+        /// <summary>
+        /// Bound to the form's IsValid, so ENVIAR stays disabled until every required field and
+        /// validation passes.
+        /// </summary>
+        private bool success;
+
+        private MudTextField<string> pwField1;
+
+        private MudForm form;
+
+        [Inject]
+        private ISnackbar Snackbar { get; set; }
+
+        [Parameter]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// Once true, the markup swaps the ENVIAR button for a thank-you button that has no click
+        /// handler, so the form cannot be sent again.
+        /// </summary>
+        private bool isSuccessfulWriteToExcel = false;
+
+        private AttendeeModel model = new AttendeeModel();
+
+        private string valueMenu { get; set; } = "Nada seleccionado";
+
+        private IEnumerable<string> opcionesMenu { get; set; } = new HashSet<string>();
+
+        private MudSelect<string> specialmenuDropdown;
+
+        /// <summary>
+        /// "Otros" must match the literal in the markup, which shows the free-text field only when
+        /// it is the sole selected option.
+        /// </summary>
+        private string[] intolerancias = new string[] {"Nada", "Lactosa", "Gluten", "Marisco", "Menú vegetariano", "Menú vegano", "Otros" };
+
+        private string valueBus { get; set; } = "Nada seleccionado";
+
+        private IEnumerable<string> opcionesBus { get; set; } = new HashSet<string>();
+
+        private async void Submit()
+        {
+            isSuccessfulWriteToExcel = await WriteToExcel();
+            isSuccessfulWriteToExcel = true;
+            Snackbar.Add("Gracias por confirmar tu asistencia!", Severity.Success);
+        }
+
+        private async Task SaveToDynamoDB()
+        {
+            model.AttendeeID = Guid.NewGuid().ToString();
+        }
+
+        private async Task<bool> WriteToExcel()
+        {
+            string powerAutomateWebhookURL = "https://prod-00.westeurope.logic.azure.com:443/workflows/<WORKFLOW_ID>/triggers/manual/paths/invoke?api-version=2016-06-01&sp=%2Ftriggers%2Fmanual%2Frun&sv=1.0&sig=<SIGNATURE>";
+
+            // Every payload value is a string, never null, so an empty field is sent as "".
+            if (model.SpecialMenu == null) {
+                model.SpecialMenu = "";
+            }
+
+            // These keys become the JSON property names the webhook receives, so renaming one
+            // changes what it records.
+            var payload = new Dictionary<string, string>
+            {
+                ["Nombre"] = model.Name ?? "",
+                ["Apellido"] = model.LastName ?? "",
+                ["Email"] = model.Email ?? "",
+                ["Intolerancias-Menu"] = model.SpecialMenu ?? "",
+                ["Intolerancias-Menu(OTROS)"] = model.SpecialMenuOther ?? ""
+            };
+
+            bool isSuccesfulRequest = HTTPrequest.SendRequest(JsonSerializer.Serialize(payload), powerAutomateWebhookURL);
+
+            if(isSuccesfulRequest == true) return true;
+            return false;
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using Microsoft.AspNetCore.Components;
+using MudBlazor;
+using System.Diagnostics.CodeAnalysis;
+
+namespace Boda_BlazorWASM_PowerAutomate.Components
+{
+    public partial class FormBuses
+    {
+        [Inject]
+        private ISnackbar Snackbar { get; set; }
+        /// <summary>
+        /// Bound to MudForm IsValid. ENVIAR stays disabled until both required fields, Nombre and
+        /// Apellido, are filled.
+        /// </summary>
+        bool success;
+        string[] errors = { };
+        Models.AttendeeModel model = new Models.AttendeeModel();
+        private MudTextField<string> pwField1;
+        private MudForm form;
+        private bool isSuccessfulWriteToExcel;
+
+
+        private string valueMenu { get; set; } = "Nada seleccionado";
+        private IEnumerable<string> opcionesMenu { get; set; } = new HashSet<string>() { };
+
+        private string[] buses = { "Ninguno", "12:00 Medellín - 12:45 Campanario (Parque)", "12:30 Albergue - 12:45 Campanario (Parque)", "14:30 Campanario (Parque) - Quinto Cecilio (Banquete)", "Vuelta" };
+        private string valueBus { get; set; } = "Nada seleccionado";
+        private IEnumerable<string> opcionesBus { get; set; } = new HashSet<string>() { };
+
+        /// <summary>
+        /// Bound in order to the hotels-to-church, church-to-restaurant and return bus checkboxes.
+        /// </summary>
+        public bool Label_CheckBox0 { get; set; }
+        public bool Label_CheckBox1 { get; set; }
+        public bool Label_CheckBox2 { get; set; }
+
+        /// <summary>
+        /// Bound to the ENVIAR button. Once isSuccessfulWriteToExcel is true, the markup replaces
+        /// ENVIAR with a GRACIAS button that has no click handler, so the form can't be sent again.
+        /// </summary>
+        private async void Submit()
+        {
+            //Writint to excel
+            isSuccessfulWriteToExcel = await WriteToExcel();
+            isSuccessfulWriteToExcel = true;
+            Snackbar.Add("Gracias por confirmar tu asistencia!", Severity.Success);
+        }
+
+        private async Task SaveToDynamoDB()
+        {
+            // Each call assigns a fresh identifier, replacing any previous one.
+            model.AttendeeID = Guid.NewGuid().ToString();
+        }
+
+        private async Task<bool> WriteToExcel()
+        {
+
+            // The checkbox flags must be copied into the model before the body is built. Otherwise
+            // the body carries bus values left from an earlier call.
+            AssignBusValues();
+            string Url = "https://prod-192.westeurope.logic.azure.com:443/workflows/<WORKFLOW_ID>/triggers/manual/paths/invoke?api-version=2016-06-01&sp=%2Ftriggers%2Fmanual%2Frun&sv=1.0&sig=<SIGNATURE>";
+            //checking if the http request went through
+            if ( HTTPrequest.SendRequest("{ \"Nombre\" : \"" + model.Name + "\",\"Apellido\" : \"" + model.LastName + "\",\"Nombre-Pareja\" : \"" + model.NameAcompanante + "\",\"Apellido-Pareja\" : \"" + model.LastNameAcompanante + "\",\"Autobus Hoteles - Iglesia\" : \"" + model.BusHotelesAIglesia +"\",\"Autobus Campanario - Medellin\" : \"" + model.BusCampanarioMedellin + "\",\"Autobus Medellin - Campanario\" : \"" + model.BusVuelta    + "\" }", Url) )
+                return true;
+
+            return false;
+        }
+
+        /// <summary>
+        /// Each ticked checkbox writes "SI" to its model field. Unticked boxes also overwrite their
+        /// field, so unticking clears a value set earlier.
+        /// </summary>
+        private void AssignBusValues()
+        {
+            if (Label_CheckBox0) { 
+                model.BusHotelesAIglesia = "SI";
+            }
+            else {
+                model.BusHotelesAIglesia = "";
+            }
+
+            if (Label_CheckBox1)
+            {
+                model.BusCampanarioMedellin = "SI" ;
+            }
+            else
+            {
+                model.BusCampanarioMedellin = "";
+            }
+
+
+            if (Label_CheckBox2) {
+                model.BusVuelta = "SI";
+            }
+            else
+            {
+                model.BusVuelta = " ";
+            }
+
+        }
+    }
+}
