@@ -1,5 +1,6 @@
 using Boda_BlazorWASM_PowerAutomate.Models;
 using Microsoft.AspNetCore.Components;
+using Microsoft.JSInterop;
 using MudBlazor;
 using MudBlazor.Utilities;
 using System.Text.Json;
@@ -25,6 +26,24 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
 
         [Parameter]
         public string Id { get; set; }
+
+        /// <summary>
+        /// When true, the form scrolls itself into view after its first render; it is the last
+        /// thing on the pages that show it.
+        /// </summary>
+        [Parameter]
+        public bool IsStartScrollWanted { get; set; }
+
+        [Inject]
+        private IJSRuntime JSRuntime { get; set; }
+
+        protected override async Task OnAfterRenderAsync(bool firstRender)
+        {
+            if (firstRender && IsStartScrollWanted)
+            {
+                await ScrollInterop.ScrollToBottom(JSRuntime);
+            }
+        }
 
         /// <summary>
         /// Once true, the markup swaps the ENVIAR button for a thank-you button that has no click

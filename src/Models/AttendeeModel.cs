@@ -30,4 +30,17 @@ public class AttendeeModel
     public string AttendeeID {get; set;}
 
     public int Attendance { get; set; }
+
+    /// <summary>
+    /// The bus form's companion and its bus choices ("SI" when ticked), with no validation.
+    /// </summary>
+    public string NameAcompanante { get; set; }
+
+    public string LastNameAcompanante { get; set; }
+
+    public string BusHotelesAIglesia { get; set; }
+
+    public string BusCampanarioMedellin { get; set; }
+
+    public string BusVuelta { get; set; }
 }

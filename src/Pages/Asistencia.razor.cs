@@ -22,7 +22,7 @@ public class Asistencia : ComponentBase
 
         builder.AddMarkupContent(3, "\r\n\r\n\r\n");
 
-        builder.OpenComponent<FormAsistencia2>(4);
+        builder.OpenComponent<FormAsistencia>(4);
         builder.AddAttribute(5, "IsStartScrollWanted", true);
         builder.CloseComponent();
     }

@@ -41,11 +41,11 @@ public class Contacto : ComponentBase
         builder.AddAttribute(12, "Width", "flex-column align-center justify-center mud-width-full");
         builder.AddAttribute(13, "ChildContent", (RenderFragment)(paper =>
         {
-            paper.OpenComponent<MudList>(14);
+            paper.OpenComponent<MudList<string>>(14);
             paper.AddAttribute(15, "Clickable", true);
             paper.AddAttribute(16, "ChildContent", (RenderFragment)(list =>
             {
-                list.OpenComponent<MudListItem>(17);
+                list.OpenComponent<MudListItem<string>>(17);
                 // The tel: number in href and the number in Text are separate literals, so change
                 // both together.
                 list.AddAttribute(18, "href", "tel:+34 600000001");
@@ -62,7 +62,7 @@ public class Contacto : ComponentBase
 
                 // The second contact repeats the first item's attributes. Keep the icon and color
                 // in step so both rows match.
-                list.OpenComponent<MudListItem>(26);
+                list.OpenComponent<MudListItem<string>>(26);
                 list.AddAttribute(27, "href", "tel:+34 600000002");
                 list.AddAttribute(28, "data-rel", "external");
                 list.AddAttribute(29, "Text", "Llamar a Luis (+34 600000002)");

@@ -11,7 +11,7 @@ namespace Boda_BlazorWASM_PowerAutomate.Pages
     {
         protected override void BuildRenderTree(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder)
         {
-            __builder.AddMarkupContent(0, "<embed src=\"https://wedding-site.example/pdf/invitation.pdf\" style=\"width: 100vw; height: 3000px\" type=\"application/pdf\">");
+            __builder.AddMarkupContent(0, "<embed src=\"pdf/invitation.pdf\" style=\"width: 100vw; height: 3000px\" type=\"application/pdf\">");
         }
     }
 }
