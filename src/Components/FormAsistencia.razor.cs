@@ -24,6 +24,9 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
         [Inject]
         private ISnackbar Snackbar { get; set; }
 
+        [Inject]
+        private IConfiguration Configuration { get; set; }
+
         [Parameter]
         public string Id { get; set; }
 
@@ -83,7 +86,7 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
 
         private async Task<bool> WriteToExcel()
         {
-            string powerAutomateWebhookURL = "https://prod-00.westeurope.logic.azure.com:443/workflows/<WORKFLOW_ID>/triggers/manual/paths/invoke?api-version=2016-06-01&sp=%2Ftriggers%2Fmanual%2Frun&sv=1.0&sig=<SIGNATURE>";
+            string powerAutomateWebhookURL = Configuration["Webhooks:FormAsistencia"] ?? "https://prod-00.westeurope.logic.azure.com:443/workflows/<WORKFLOW_ID>/triggers/manual/paths/invoke?api-version=2016-06-01&sp=%2Ftriggers%2Fmanual%2Frun&sv=1.0&sig=<SIGNATURE>";
 
             // Every payload value is a string, never null, so an empty field is sent as "".
             if (model.SpecialMenu == null) {

@@ -8,6 +8,8 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
     {
         [Inject]
         private ISnackbar Snackbar { get; set; }
+        [Inject]
+        private IConfiguration Configuration { get; set; }
         /// <summary>
         /// Bound to MudForm IsValid. ENVIAR stays disabled until both required fields, Nombre and
         /// Apellido, are filled.
@@ -58,7 +60,7 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
             // The checkbox flags must be copied into the model before the body is built. Otherwise
             // the body carries bus values left from an earlier call.
             AssignBusValues();
-            string Url = "https://prod-192.westeurope.logic.azure.com:443/workflows/<WORKFLOW_ID>/triggers/manual/paths/invoke?api-version=2016-06-01&sp=%2Ftriggers%2Fmanual%2Frun&sv=1.0&sig=<SIGNATURE>";
+            string Url = Configuration["Webhooks:FormBuses"] ?? "https://prod-192.westeurope.logic.azure.com:443/workflows/<WORKFLOW_ID>/triggers/manual/paths/invoke?api-version=2016-06-01&sp=%2Ftriggers%2Fmanual%2Frun&sv=1.0&sig=<SIGNATURE>";
             //checking if the http request went through
             if ( HTTPrequest.SendRequest("{ \"Nombre\" : \"" + model.Name + "\",\"Apellido\" : \"" + model.LastName + "\",\"Nombre-Pareja\" : \"" + model.NameAcompanante + "\",\"Apellido-Pareja\" : \"" + model.LastNameAcompanante + "\",\"Autobus Hoteles - Iglesia\" : \"" + model.BusHotelesAIglesia +"\",\"Autobus Campanario - Medellin\" : \"" + model.BusCampanarioMedellin + "\",\"Autobus Medellin - Campanario\" : \"" + model.BusVuelta    + "\" }", Url) )
                 return true;
