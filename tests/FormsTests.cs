@@ -79,7 +79,28 @@ public class FormsTests(SiteFixture site)
     }
 
     [Theory]
-    [InlineData("Luis", "Eva", "Otra", new[] { 0, 1 }, "Luis,Prueba,Eva,Otra,SI,SI, ")]
+    [InlineData("asistencia", "asistencia", "¡GRACIAS!")]
+    [InlineData("autobuses", "autobuses", "GRACIAS!")]
+    public async Task Form_stays_open_when_the_webhook_fails(string path, string workflow, string thanks)
+    {
+        var page = await site.OpenAsync(path, errors);
+        await page.RouteAsync("**/workflows/**", route => route.FulfillAsync(new() { Status = 500 }));
+
+        await Fill(page, "Nombre", "Fallo");
+        await Fill(page, "Apellido", "Prueba");
+        if (path == "asistencia") await Fill(page, "Email", "fallo@example.com");
+        await Enviar(page).ClickAsync();
+
+        await Expect(page.GetByText("No se ha podido enviar, inténtalo de nuevo")).ToBeVisibleAsync();
+        await Expect(page.GetByRole(AriaRole.Button, new() { Name = thanks, Exact = true })).ToHaveCountAsync(0);
+        await page.UnrouteAllAsync();
+        await Enviar(page).ClickAsync();
+        await Expect(page.GetByRole(AriaRole.Button, new() { Name = thanks, Exact = true })).ToBeVisibleAsync();
+        Assert.StartsWith("Fallo,Prueba,", Row(workflow, "Fallo"));
+    }
+
+    [Theory]
+    [InlineData("Luis", "Eva", "Otra", new[] { 0, 1 }, "Luis,Prueba,Eva,Otra,SI,SI,")]
     [InlineData("Rosa", "", "", new[] { 2 }, "Rosa,Prueba,,,,,SI")]
     public async Task Bus_form_writes_its_row(string name, string companion, string companionLastName, int[] ticked, string row)
     {

@@ -22,7 +22,7 @@ public class TimelineBodaTests
         var timeline = context.Render<TimelineBoda>();
 
         Assert.Equal("background-color:rgba(255,255,255,1);", timeline.Find(".mud-timeline").GetAttribute("style"));
-        Assert.Equal(["13:00", "14:15", "15:00", "16:30", "20:00", "21:30", "00:30", "21:30"],
+        Assert.Equal(["13:00", "14:15", "15:00", "16:30", "20:00", "21:30", "00:30", "03:30"],
             timeline.FindAll(".mud-timeline-item .mud-typography-h5:not(.quicksandBook)").Select(time => time.TextContent));
         Assert.Contains("Barra libre", timeline.Markup);
     }

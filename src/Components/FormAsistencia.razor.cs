@@ -75,8 +75,10 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
         private async void Submit()
         {
             isSuccessfulWriteToExcel = await WriteToExcel();
-            isSuccessfulWriteToExcel = true;
-            Snackbar.Add("Gracias por confirmar tu asistencia!", Severity.Success);
+            if (isSuccessfulWriteToExcel)
+                Snackbar.Add("Gracias por confirmar tu asistencia!", Severity.Success);
+            else
+                Snackbar.Add("No se ha podido enviar, inténtalo de nuevo", Severity.Error);
         }
 
         private async Task SaveToDynamoDB()

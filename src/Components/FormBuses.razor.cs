@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Components;
 using MudBlazor;
 using System.Diagnostics.CodeAnalysis;
+using System.Text.Json;
 
 namespace Boda_BlazorWASM_PowerAutomate.Components
 {
@@ -44,8 +45,10 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
         {
             //Writint to excel
             isSuccessfulWriteToExcel = await WriteToExcel();
-            isSuccessfulWriteToExcel = true;
-            Snackbar.Add("Gracias por confirmar tu asistencia!", Severity.Success);
+            if (isSuccessfulWriteToExcel)
+                Snackbar.Add("Gracias por confirmar tu asistencia!", Severity.Success);
+            else
+                Snackbar.Add("No se ha podido enviar, inténtalo de nuevo", Severity.Error);
         }
 
         private async Task SaveToDynamoDB()
@@ -62,7 +65,7 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
             AssignBusValues();
             string Url = Configuration["Webhooks:FormBuses"] ?? "https://prod-192.westeurope.logic.azure.com:443/workflows/<WORKFLOW_ID>/triggers/manual/paths/invoke?api-version=2016-06-01&sp=%2Ftriggers%2Fmanual%2Frun&sv=1.0&sig=<SIGNATURE>";
             //checking if the http request went through
-            if ( HTTPrequest.SendRequest("{ \"Nombre\" : \"" + model.Name + "\",\"Apellido\" : \"" + model.LastName + "\",\"Nombre-Pareja\" : \"" + model.NameAcompanante + "\",\"Apellido-Pareja\" : \"" + model.LastNameAcompanante + "\",\"Autobus Hoteles - Iglesia\" : \"" + model.BusHotelesAIglesia +"\",\"Autobus Campanario - Medellin\" : \"" + model.BusCampanarioMedellin + "\",\"Autobus Medellin - Campanario\" : \"" + model.BusVuelta    + "\" }", Url) )
+            if ( HTTPrequest.SendRequest("{ \"Nombre\" : \"" + JsonEncodedText.Encode(model.Name ?? "") + "\",\"Apellido\" : \"" + JsonEncodedText.Encode(model.LastName ?? "") + "\",\"Nombre-Pareja\" : \"" + JsonEncodedText.Encode(model.NameAcompanante ?? "") + "\",\"Apellido-Pareja\" : \"" + JsonEncodedText.Encode(model.LastNameAcompanante ?? "") + "\",\"Autobus Hoteles - Iglesia\" : \"" + JsonEncodedText.Encode(model.BusHotelesAIglesia ?? "") +"\",\"Autobus Campanario - Medellin\" : \"" + JsonEncodedText.Encode(model.BusCampanarioMedellin ?? "") + "\",\"Autobus Medellin - Campanario\" : \"" + JsonEncodedText.Encode(model.BusVuelta ?? "") + "\" }", Url) )
                 return true;
 
             return false;
@@ -96,7 +99,7 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
             }
             else
             {
-                model.BusVuelta = " ";
+                model.BusVuelta = "";
             }
 
         }

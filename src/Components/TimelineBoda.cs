@@ -452,7 +452,7 @@ public class TimelineBoda : ComponentBase
                     __builder4.AddAttribute(252, "Typo", Typo.h5);
                     __builder4.AddAttribute(253, "ChildContent", (RenderFragment)((__builder5) =>
                     {
-                        __builder5.AddContent(254, "21:30");
+                        __builder5.AddContent(254, "03:30");
                     }));
                     __builder4.CloseComponent();
                     __builder4.AddMarkupContent(255, "\r\n                ");
