@@ -79,9 +79,9 @@ public class FormsTests(SiteFixture site)
     }
 
     [Theory]
-    [InlineData("asistencia", "asistencia", "¡GRACIAS!")]
-    [InlineData("autobuses", "autobuses", "GRACIAS!")]
-    public async Task Form_stays_open_when_the_webhook_fails(string path, string workflow, string thanks)
+    [InlineData("asistencia", "¡GRACIAS!")]
+    [InlineData("autobuses", "GRACIAS!")]
+    public async Task Form_stays_open_when_the_webhook_fails(string path, string thanks)
     {
         var page = await site.OpenAsync(path, errors);
         await page.RouteAsync("**/workflows/**", route => route.FulfillAsync(new() { Status = 500 }));
@@ -96,7 +96,7 @@ public class FormsTests(SiteFixture site)
         await page.UnrouteAllAsync();
         await Enviar(page).ClickAsync();
         await Expect(page.GetByRole(AriaRole.Button, new() { Name = thanks, Exact = true })).ToBeVisibleAsync();
-        Assert.StartsWith("Fallo,Prueba,", Row(workflow, "Fallo"));
+        Assert.StartsWith("Fallo,Prueba,", Row(path, "Fallo"));
     }
 
     [Theory]
