@@ -33,9 +33,9 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
         /// <summary>
         /// Bound in order to the hotels-to-church, church-to-restaurant and return bus checkboxes.
         /// </summary>
-        public bool Label_CheckBox0 { get; set; }
-        public bool Label_CheckBox1 { get; set; }
-        public bool Label_CheckBox2 { get; set; }
+        public bool BusHotelesAIglesiaChecked { get; set; }
+        public bool BusCampanarioMedellinChecked { get; set; }
+        public bool BusVueltaChecked { get; set; }
 
         /// <summary>
         /// Bound to the ENVIAR button. Once isSuccessfulWriteToExcel is true, the markup replaces
@@ -77,14 +77,14 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
         /// </summary>
         private void AssignBusValues()
         {
-            if (Label_CheckBox0) { 
+            if (BusHotelesAIglesiaChecked) { 
                 model.BusHotelesAIglesia = "SI";
             }
             else {
                 model.BusHotelesAIglesia = "";
             }
 
-            if (Label_CheckBox1)
+            if (BusCampanarioMedellinChecked)
             {
                 model.BusCampanarioMedellin = "SI" ;
             }
@@ -94,7 +94,7 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
             }
 
 
-            if (Label_CheckBox2) {
+            if (BusVueltaChecked) {
                 model.BusVuelta = "SI";
             }
             else
