@@ -106,10 +106,7 @@ namespace Boda_BlazorWASM_PowerAutomate.Components
                 ["Intolerancias-Menu(OTROS)"] = model.SpecialMenuOther ?? ""
             };
 
-            bool isSuccesfulRequest = HTTPrequest.SendRequest(JsonSerializer.Serialize(payload), powerAutomateWebhookURL);
-
-            if(isSuccesfulRequest == true) return true;
-            return false;
+            return HTTPrequest.SendRequest(JsonSerializer.Serialize(payload), powerAutomateWebhookURL);
         }
     }
 }

@@ -14,10 +14,8 @@ public class Asistencia : ComponentBase
     /// </summary>
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        RenderFragment title = content => content.AddMarkupContent(2, "Boda Ana & Luis");
-
         builder.OpenComponent<PageTitle>(0);
-        builder.AddAttribute(1, "ChildContent", title);
+        builder.AddAttribute(1, "ChildContent", (RenderFragment)(title => title.AddMarkupContent(2, "Boda Ana & Luis")));
         builder.CloseComponent();
 
         builder.AddMarkupContent(3, "\r\n\r\n\r\n");
